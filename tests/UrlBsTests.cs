@@ -24,7 +24,7 @@ namespace Tests
         public void GetByIdFindsRowOrNull()
         {
             var id = Insert("http://g");
-            Assert.Equal("http://g", new UrlBs().GetById(id).Url);
+            Assert.Equal("http://g", new UrlBs().GetById(id)?.Url);
             Assert.Null(new UrlBs().GetById(0));
         }
 
