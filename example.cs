@@ -1,4 +1,5 @@
 #:project 002_BLL
+#:property PublishAot=false
 using BLL;
 using BOL;
 
