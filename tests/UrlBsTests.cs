@@ -43,6 +43,7 @@ namespace Tests
         {
             var id = Insert("http://d");
             new UrlBs().Delete(id);
+            new UrlBs().Delete(id);
             Assert.Null(new UrlBs().GetById(id));
         }
     }

@@ -44,7 +44,7 @@ namespace DAL
         public void Delete(int id)
         {
             var url = _db.tbl_Url.Find(id);
-            _db.tbl_Url.Remove(url);
+            if (url != null) _db.tbl_Url.Remove(url);
             _db.SaveChanges();
         }
     }
