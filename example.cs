@@ -1,4 +1,4 @@
-#:project 002_BLL
+#:project BLL
 #:property PublishAot=false
 using BLL;
 using BOL;
